@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class KeyEnter : MonoBehaviour {
+
+    public string buttonName;
+    Button buttonMe;
+	// Use this for initialization
+	void Start () {
+        buttonMe = GetComponent<Button>();
+	}
+	
+	// Update is called once per frame
+	void Update () {
+        // buttonName must match an Input Manager axis, or this throws each frame.
+        if (Input.GetButtonDown(buttonName))
+        {
+            buttonMe.onClick.Invoke();
+        }
+	}
+}
