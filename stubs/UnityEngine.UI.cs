@@ -1,0 +1,6 @@
+// Stand-in for Unity's UI.
+namespace UnityEngine.UI;
+
+public class Button : MonoBehaviour {
+    public Action onClick = delegate { };
+}
