@@ -4,10 +4,10 @@ using UnityEngine.UI;
 public class KeyEnter : MonoBehaviour {
 
     public string buttonName;
-    Button buttonMe;
+    Button button;
 	// Use this for initialization
 	void Start () {
-        buttonMe = GetComponent<Button>();
+        button = GetComponent<Button>();
 	}
 	
 	// Update is called once per frame
@@ -15,7 +15,7 @@ public class KeyEnter : MonoBehaviour {
         // buttonName must match an Input Manager axis, or this throws each frame.
         if (Input.GetButtonDown(buttonName))
         {
-            buttonMe.onClick.Invoke();
+            button.onClick.Invoke();
         }
 	}
 }
